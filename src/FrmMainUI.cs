@@ -19,9 +19,10 @@ namespace PowerSave
         TimeSpan m_dtCountDown = TimeSpan.MinValue;
 
         /// <summary>
-        /// Opened writable, because the startup checkbox adds and deletes the value here.
+        /// Opened writable, because the startup checkbox adds and deletes the value here; created
+        /// when it does not exist yet.
         /// </summary>
-        RegistryKey m_objRegistry = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", true);
+        RegistryKey m_objRegistry = Registry.CurrentUser.CreateSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run");
 
         /// <summary>
         /// The window handle is handed to the Controller before Start. TimeTick is subscribed
