@@ -28,7 +28,7 @@ namespace PowerSave
         private void Instance_TimeTick(ElapsedEventArgs e)
         {
             DateTime dtNow = DateTime.Now;
-            DateTime dtMinute = dtNow.AddSeconds(-dtNow.Second).AddMilliseconds(-dtNow.Millisecond);
+            DateTime dtMinute = new DateTime(dtNow.Year, dtNow.Month, dtNow.Day, dtNow.Hour, dtNow.Minute, 0);
             if (dtMinute == this._iLastChecked)
             {
                 return;

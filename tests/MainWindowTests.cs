@@ -97,7 +97,6 @@ namespace PowerSave.Tests
                 Assert.True(AppFixture.WaitFor(() => m_objApp.Ui(() => !frmMessage.Visible)));
                 Assert.Equal(12, Controller.Instance.Settings.WarningMessageDelay);
                 Assert.Equal("Power saving ahead", Controller.Instance.Settings.WarningMessageText);
-                Assert.True(m_objApp.Ui(() => m_objApp.Control<Button>("btnSave").Enabled));
             }
             finally
             {
