@@ -29,6 +29,7 @@ static void __attribute__((unused)) stub_log(const char *format, ...)
 }
 
 #ifdef USER32
+#include <pthread.h>
 #include <X11/Xlib.h>
 #include <X11/extensions/scrnsaver.h>
 
@@ -57,26 +58,30 @@ int LockWorkStation(void)
 }
 
 /* dwTime is the tick of the last input: the monotonic clock in milliseconds, as Mono's
- * Environment.TickCount reads it, less the idle time that the X server reports. */
+ * Environment.TickCount reads it, less the idle time that the X server reports. The timer
+ * threads of the program may call it at once, and one X connection serves one at a time. */
 int GetLastInputInfo(LASTINPUTINFO *plii)
 {
+    static pthread_mutex_t lock = PTHREAD_MUTEX_INITIALIZER;
     static Display *display = NULL;
-    XScreenSaverInfo *info;
+    XScreenSaverInfo *info = XScreenSaverAllocInfo();
     struct timespec now;
-    int event_base, error_base;
+    int event_base, error_base, ok = 0;
 
+    pthread_mutex_lock(&lock);
     if (display == NULL)
         display = XOpenDisplay(NULL);
-    if (display == NULL || !XScreenSaverQueryExtension(display, &event_base, &error_base))
-        return 0;
-    info = XScreenSaverAllocInfo();
-    if (info == NULL)
-        return 0;
-    XScreenSaverQueryInfo(display, DefaultRootWindow(display), info);
-    clock_gettime(CLOCK_MONOTONIC, &now);
-    plii->dwTime = (uint32_t)((uint64_t)now.tv_sec * 1000 + now.tv_nsec / 1000000 - info->idle);
-    XFree(info);
-    return 1;
+    if (info != NULL && display != NULL && XScreenSaverQueryExtension(display, &event_base, &error_base)
+        && XScreenSaverQueryInfo(display, DefaultRootWindow(display), info))
+    {
+        clock_gettime(CLOCK_MONOTONIC, &now);
+        plii->dwTime = (uint32_t)((uint64_t)now.tv_sec * 1000 + now.tv_nsec / 1000000 - info->idle);
+        ok = 1;
+    }
+    pthread_mutex_unlock(&lock);
+    if (info != NULL)
+        XFree(info);
+    return ok;
 }
 #endif
 
