@@ -144,7 +144,7 @@ namespace PowerSave.Tests
         {
             File.Delete(LogPath);
             fnAction();
-            return WaitFor(() => ReadLog().Length >= iCount ? ReadLog() : null, iSeconds) ?? ReadLog();
+            return WaitFor(() => { string[] strLines = ReadLog(); return strLines.Length >= iCount ? strLines : null; }, iSeconds) ?? ReadLog();
         }
 
         /// <summary>

@@ -86,8 +86,9 @@ namespace PowerSave.Tests
                     TextBox txtDelay = AppFixture.Control<TextBox>(frmMessage, "txtConfigWarningMsgDelay");
                     KeyPressEventArgs objLetter = new KeyPressEventArgs('x');
                     KeyPressEventArgs objDigit = new KeyPressEventArgs('7');
-                    frmMessage.GetType().GetMethod("txtConfigWarningMsgDelay_KeyPress", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(frmMessage, new object[] { txtDelay, objLetter });
-                    frmMessage.GetType().GetMethod("txtConfigWarningMsgDelay_KeyPress", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(frmMessage, new object[] { txtDelay, objDigit });
+                    System.Reflection.MethodInfo objKeyPress = frmMessage.GetType().GetMethod("txtConfigWarningMsgDelay_KeyPress", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                    objKeyPress.Invoke(frmMessage, new object[] { txtDelay, objLetter });
+                    objKeyPress.Invoke(frmMessage, new object[] { txtDelay, objDigit });
                     Assert.True(objLetter.Handled);
                     Assert.False(objDigit.Handled);
                     txtDelay.Text = "12";
