@@ -246,6 +246,14 @@ namespace PowerSave
         // set a schedule
         private void btnCronSetbtnCronSet_Click(object sender, EventArgs e)
         {
+            // every list needs at least one checked entry, "Any(*)" included
+            if (cbListCronMinutes.CheckedIndices.Count == 0 || cbListCronHours.CheckedIndices.Count == 0 ||
+                cbListCronDays.CheckedIndices.Count == 0 || cbListCronMonths.CheckedIndices.Count == 0 ||
+                cbListCronWeekDays.CheckedIndices.Count == 0)
+            {
+                MessageBox.Show("Specify at least one value in each list");
+                return;
+            }
             // schedule name cannot be empty
             if (txtCronScheduleName.Text != string.Empty)
             {
@@ -260,8 +268,8 @@ namespace PowerSave
                     else
                         sCronString += (i - 1).ToString() + ",";
                 }
-                // Drops the trailing comma. This relies on at least one entry being checked in the
-                // list.
+                // Drops the trailing comma; the check above leaves at least one entry checked in
+                // each list.
                 sCronString = sCronString.Remove(sCronString.Length - 1, 1);
                 sCronString += "\t";
 
@@ -325,7 +333,8 @@ namespace PowerSave
             // anything else unchecks "Any", so "*" never appears alongside specific values.
             if (cbListBox.SelectedIndex == 0)
             {
-                foreach (int i in cbListBox.CheckedIndices)
+                // A copy, because unchecking changes CheckedIndices while it is enumerated.
+                foreach (int i in new System.Collections.ArrayList(cbListBox.CheckedIndices))
                 {
                     cbListBox.SetItemChecked(i, false);
                 }

@@ -288,6 +288,7 @@ namespace PowerSave
                         ScheduleListType objScheduleList = new ScheduleListType();
                         objScheduleList.Name = frmCron.ScheduleName;
                         objScheduleList.Schedule = frmCron.CronString;
+                        objScheduleList.State = lstSchedules.SelectedItems[0].Checked;
                         Controller.Instance.Settings.ScheduleList.Add(objScheduleList);
                     }
                 }
@@ -530,6 +531,8 @@ namespace PowerSave
                 Controller.Instance.Settings.Timer.Option = 0;
                 Controller.Instance.Settings.Timer.Hours = 0;
                 Controller.Instance.Settings.Timer.Minutes = 0;
+                // Save writes the picker as ChangeStateAt, so it must no longer hold the armed time.
+                this.dtPickerTimerAt.Value = DateTime.Now;
                 btnSave.Enabled = true;
                 LoadTimerUI();
                 return;

@@ -66,7 +66,9 @@ namespace PowerSave
             switch(e.KeyChar)
             {
                 case (char)Keys.Escape:
-                    numBandwidthSet.Value = Convert.ToDecimal(lvItem.SubItems[1].Text);
+                    // No row is held before the first click on one, or after a click on empty space.
+                    if (lvItem != null)
+                        numBandwidthSet.Value = Convert.ToDecimal(lvItem.SubItems[1].Text);
                     numBandwidthSet.Visible = false;
                     break;
 

@@ -40,26 +40,26 @@ namespace PowerSave
         #region Private Methods
 
         /// <summary>
-        /// Blocks the calling timer thread for about 420 ms while changing BackColor off the UI
-        /// thread.
+        /// Blocks the calling timer thread for about 420 ms, while BackColor changes on the form's
+        /// own thread.
         /// </summary>
         private void FormFlicker()
         {
-            this.BackColor = Color.Red;
+            ControlInvokeSupport.SafeControlInvoke<FrmWarningBox>(this, (FrmWarningBox) => { this.BackColor = Color.Red; });
             Thread.Sleep(60);
-            this.BackColor = SystemColors.Control;
+            ControlInvokeSupport.SafeControlInvoke<FrmWarningBox>(this, (FrmWarningBox) => { this.BackColor = SystemColors.Control; });
             Thread.Sleep(60);
-            this.BackColor = Color.Red;
+            ControlInvokeSupport.SafeControlInvoke<FrmWarningBox>(this, (FrmWarningBox) => { this.BackColor = Color.Red; });
             Thread.Sleep(60);
-            this.BackColor = SystemColors.Control;
+            ControlInvokeSupport.SafeControlInvoke<FrmWarningBox>(this, (FrmWarningBox) => { this.BackColor = SystemColors.Control; });
             Thread.Sleep(60);
-            this.BackColor = Color.Red;
+            ControlInvokeSupport.SafeControlInvoke<FrmWarningBox>(this, (FrmWarningBox) => { this.BackColor = Color.Red; });
             Thread.Sleep(60);
-            this.BackColor = SystemColors.Control;
+            ControlInvokeSupport.SafeControlInvoke<FrmWarningBox>(this, (FrmWarningBox) => { this.BackColor = SystemColors.Control; });
             Thread.Sleep(60);
-            this.BackColor = Color.Red;
+            ControlInvokeSupport.SafeControlInvoke<FrmWarningBox>(this, (FrmWarningBox) => { this.BackColor = Color.Red; });
             Thread.Sleep(60);
-            this.BackColor = SystemColors.Control;
+            ControlInvokeSupport.SafeControlInvoke<FrmWarningBox>(this, (FrmWarningBox) => { this.BackColor = SystemColors.Control; });
         }
         #endregion
 
@@ -92,7 +92,7 @@ namespace PowerSave
             // action proceeds.
             if (m_iWarningMessageDelay <= 0)
             {
-                CloseDialog(true);
+                ControlInvokeSupport.SafeControlInvoke<FrmWarningBox>(this, (FrmWarningBox) => { CloseDialog(true); });
             }
             // Decremented after the close check, so a later tick before the dialog closes sees a
             // negative value and does not update.

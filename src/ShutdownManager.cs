@@ -198,6 +198,7 @@ namespace PowerSave
                 FrmWarningBox warningBox = new FrmWarningBox();
                 warningBox.PowerState = ePowerState;              
                 DialogResult result = warningBox.ShowDialog();
+                warningBox.Dispose();
                 if (result == DialogResult.OK)
                 {
                     PerformPowerStateChange(ePowerState);

@@ -63,6 +63,8 @@ namespace PowerSave.Tests
             Controller.Instance.Settings.WarningMessageDelay = 2;
             Controller.Instance.Settings.WarningMessageText = "Locking soon";
             m_objApp.Ui(() => m_objApp.Control<CheckBox>("chkBoxSettingsWarningMsg").Checked = true);
+            // The countdown runs on timer threads, which must reach the box on its own thread.
+            Control.CheckForIllegalCrossThreadCalls = true;
             try
             {
                 File.Delete(m_objApp.LogPath);
@@ -86,6 +88,7 @@ namespace PowerSave.Tests
             }
             finally
             {
+                Control.CheckForIllegalCrossThreadCalls = false;
                 m_objApp.Ui(() => m_objApp.Control<CheckBox>("chkBoxSettingsWarningMsg").Checked = false);
             }
         }

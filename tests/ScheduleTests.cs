@@ -33,6 +33,17 @@ namespace PowerSave.Tests
             m_objApp.Ui(() =>
             {
                 AppFixture.Control<TextBox>(frmCron, "txtCronScheduleName").Text = "Weeknights";
+                AppFixture.Control<CheckedListBox>(frmCron, "cbListCronDays").SetItemChecked(0, false);
+            });
+            frmCron.BeginInvoke((Action)(() => AppFixture.Control<Button>(frmCron, "btnCronSet").PerformClick()));
+            Assert.Equal("Specify at least one value in each list", m_objApp.CloseMessageBox());
+            m_objApp.Ui(() =>
+            {
+                // Choosing "Any" unchecks the days checked before it.
+                CheckedListBox cbDays = AppFixture.Control<CheckedListBox>(frmCron, "cbListCronDays");
+                cbDays.SetItemChecked(3, true);
+                cbDays.SetItemChecked(9, true);
+                cbDays.SelectedIndex = 0;
                 CheckedListBox cbMinutes = AppFixture.Control<CheckedListBox>(frmCron, "cbListCronMinutes");
                 CheckedListBox cbHours = AppFixture.Control<CheckedListBox>(frmCron, "cbListCronHours");
                 CheckedListBox cbWeekDays = AppFixture.Control<CheckedListBox>(frmCron, "cbListCronWeekDays");
@@ -72,6 +83,7 @@ namespace PowerSave.Tests
             });
             Assert.True(AppFixture.WaitFor(() => m_objApp.Ui(() => fnItem() != null && fnItem().SubItems[2].Text == "Reboot")));
             Assert.Equal("30\t23\t*\t*\t1,5\tReboot", Saved("Weeknights").Schedule);
+            Assert.True(Saved("Weeknights").State);
 
             m_objApp.Ui(() => lstSchedules.SelectedItems.Clear());
             m_objApp.Window.BeginInvoke((Action)(() => m_objApp.Click("btnDeleteSchedule")));

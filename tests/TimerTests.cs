@@ -71,6 +71,10 @@ namespace PowerSave.Tests
                 m_objApp.Ui(() => m_objApp.Click("btnTimerActionSet"));
                 Assert.Equal(DateTime.MinValue, Controller.Instance.Settings.Timer.ChangeStateAt);
                 Assert.Equal(new[] { "Timer not active", "Set" }, m_objApp.Ui(() => new[] { Countdown(), m_objApp.Control<Button>("btnTimerActionSet").Text }));
+                // Save after Unset keeps the timer unarmed.
+                m_objApp.Ui(() => m_objApp.Control<Button>("btnSave").PerformClick());
+                Assert.True(Controller.Instance.Settings.Timer.ChangeStateAt <= DateTime.Now);
+                Assert.Equal(new[] { "Timer not active", "Set" }, m_objApp.Ui(() => new[] { Countdown(), m_objApp.Control<Button>("btnTimerActionSet").Text }));
 
                 DateTime dtAt = DateTime.Now.AddDays(1).AddHours(3);
                 m_objApp.Ui(() =>
