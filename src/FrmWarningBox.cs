@@ -45,21 +45,23 @@ namespace PowerSave
         /// </summary>
         private void FormFlicker()
         {
-            ControlInvokeSupport.SafeControlInvoke<FrmWarningBox>(this, (FrmWarningBox) => { this.BackColor = Color.Red; });
+            ControlInvokeSupport.SafeControlInvokeHandler<FrmWarningBox> redHandler = (FrmWarningBox) => { this.BackColor = Color.Red; };
+            ControlInvokeSupport.SafeControlInvokeHandler<FrmWarningBox> controlHandler = (FrmWarningBox) => { this.BackColor = SystemColors.Control; };
+            ControlInvokeSupport.SafeControlInvoke<FrmWarningBox>(this, redHandler);
             Thread.Sleep(60);
-            ControlInvokeSupport.SafeControlInvoke<FrmWarningBox>(this, (FrmWarningBox) => { this.BackColor = SystemColors.Control; });
+            ControlInvokeSupport.SafeControlInvoke<FrmWarningBox>(this, controlHandler);
             Thread.Sleep(60);
-            ControlInvokeSupport.SafeControlInvoke<FrmWarningBox>(this, (FrmWarningBox) => { this.BackColor = Color.Red; });
+            ControlInvokeSupport.SafeControlInvoke<FrmWarningBox>(this, redHandler);
             Thread.Sleep(60);
-            ControlInvokeSupport.SafeControlInvoke<FrmWarningBox>(this, (FrmWarningBox) => { this.BackColor = SystemColors.Control; });
+            ControlInvokeSupport.SafeControlInvoke<FrmWarningBox>(this, controlHandler);
             Thread.Sleep(60);
-            ControlInvokeSupport.SafeControlInvoke<FrmWarningBox>(this, (FrmWarningBox) => { this.BackColor = Color.Red; });
+            ControlInvokeSupport.SafeControlInvoke<FrmWarningBox>(this, redHandler);
             Thread.Sleep(60);
-            ControlInvokeSupport.SafeControlInvoke<FrmWarningBox>(this, (FrmWarningBox) => { this.BackColor = SystemColors.Control; });
+            ControlInvokeSupport.SafeControlInvoke<FrmWarningBox>(this, controlHandler);
             Thread.Sleep(60);
-            ControlInvokeSupport.SafeControlInvoke<FrmWarningBox>(this, (FrmWarningBox) => { this.BackColor = Color.Red; });
+            ControlInvokeSupport.SafeControlInvoke<FrmWarningBox>(this, redHandler);
             Thread.Sleep(60);
-            ControlInvokeSupport.SafeControlInvoke<FrmWarningBox>(this, (FrmWarningBox) => { this.BackColor = SystemColors.Control; });
+            ControlInvokeSupport.SafeControlInvoke<FrmWarningBox>(this, controlHandler);
         }
         #endregion
 
