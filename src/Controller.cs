@@ -143,7 +143,7 @@ namespace PowerSave
         private void SetShutdownObjectDetails()
         {
             this.m_objShutdownManager = new ShutdownManager();
-            this.m_objShutdownManager.Hanlde = this.m_iHandle;
+            this.m_objShutdownManager.Handle = this.m_iHandle;
         }
         
         ////Sets elaps time and the interval

@@ -20,7 +20,7 @@ namespace PowerSave
         ////by the controller class
 
         #region Member Variables
-        private DateTime _iLastChecked = DateTime.MinValue;
+        private DateTime m_dtLastChecked = DateTime.MinValue;
         #endregion
 
         #region Private Methods
@@ -29,11 +29,11 @@ namespace PowerSave
         {
             DateTime dtNow = DateTime.Now;
             DateTime dtMinute = new DateTime(dtNow.Year, dtNow.Month, dtNow.Day, dtNow.Hour, dtNow.Minute, 0);
-            if (dtMinute == this._iLastChecked)
+            if (dtMinute == this.m_dtLastChecked)
             {
                 return;
             }
-            this._iLastChecked = dtMinute;
+            this.m_dtLastChecked = dtMinute;
 
             foreach (ScheduleListType iType in Controller.Instance.Settings.ScheduleList)
             {

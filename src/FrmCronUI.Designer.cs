@@ -223,7 +223,7 @@ namespace PowerSave
             this.btnCronSet.TabIndex = 2;
             this.btnCronSet.Text = "Accept";
             this.btnCronSet.UseVisualStyleBackColor = true;
-            this.btnCronSet.Click += new System.EventHandler(this.btnCronSetbtnCronSet_Click);
+            this.btnCronSet.Click += new System.EventHandler(this.btnCronSet_Click);
             // 
             // btnCronCancel
             // 

@@ -163,11 +163,11 @@ namespace PowerSave
             // The schedule string is five tab-separated fields (minutes, hours, days, months,
             // weekdays) followed by the action text, e.g. "0,30\t*\t*\t*\t1,5\tLock". Empty fields
             // are dropped by the split, which shifts every later field down one slot.
-            string[] sParritionCharArr = { "\t" }; //"\t" is the partition string between
+            string[] sPartitionCharArr = { "\t" }; //"\t" is the partition string between
             string[] sCommaSeperatedArr = { "," }; // seperator for comma seperated values
 
             // split the schedule into different fields
-            string[] sStringArr = sCronStr.Split(sParritionCharArr, StringSplitOptions.RemoveEmptyEntries);
+            string[] sStringArr = sCronStr.Split(sPartitionCharArr, StringSplitOptions.RemoveEmptyEntries);
 
             // get individual fields as comma seperated values
             string sFieldStr = sStringArr[0];
@@ -244,7 +244,7 @@ namespace PowerSave
         }
 
         // set a schedule
-        private void btnCronSetbtnCronSet_Click(object sender, EventArgs e)
+        private void btnCronSet_Click(object sender, EventArgs e)
         {
             // every list needs at least one checked entry, "Any(*)" included
             if (cbListCronMinutes.CheckedIndices.Count == 0 || cbListCronHours.CheckedIndices.Count == 0 ||

@@ -856,8 +856,8 @@ namespace PowerSave
 
         private void btnSettingsSetMsg_Click(object sender, EventArgs e)
         {
-            FrmConfigWarningMessage frmWarningMSg = new FrmConfigWarningMessage();
-            if (frmWarningMSg.ShowDialog() == DialogResult.OK)
+            FrmConfigWarningMessage frmWarningMsg = new FrmConfigWarningMessage();
+            if (frmWarningMsg.ShowDialog() == DialogResult.OK)
             {
                 btnSave.Enabled = true;
             }

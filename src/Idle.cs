@@ -15,7 +15,7 @@ namespace PowerSave
 
 
         private bool m_bIdleActivated;//Used to prevent pubilshing the event on every tick
-        private DateTime _iLastChecked = DateTime.Now;
+        private DateTime m_dtLastChecked = DateTime.Now;
 
         ////Constructor
         ////Sets Activated flag

@@ -96,7 +96,7 @@ namespace PowerSave
         /// <summary>
         /// Indicates the Handle value for Host application
         /// </summary>
-        public int Hanlde
+        public int Handle
         {
             set { m_iHandle = value; }
         }

@@ -21,7 +21,7 @@ namespace PowerSave
         ////by the controller class
 
         #region Member Variables
-        private DateTime _iLastChecked = System.DateTime.Now;
+        private DateTime m_dtLastChecked = System.DateTime.Now;
         #endregion
 
         #region Private Methods

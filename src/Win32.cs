@@ -29,15 +29,15 @@ namespace PowerSave
         /// <returns>Milliseconds since last input event</returns>
         public static uint GetIdleTime()
         {
-            LASTINPUTINFO lastInPut = new LASTINPUTINFO();
+            LASTINPUTINFO lastInput = new LASTINPUTINFO();
             // GetLastInputInfo fails unless cbSize holds the struct size, which is 8 bytes here.
-            lastInPut.cbSize = (uint)Marshal.SizeOf(lastInPut);
+            lastInput.cbSize = (uint)Marshal.SizeOf(lastInput);
             // The return value is ignored. If the call fails, dwTime stays 0.
-            GetLastInputInfo(ref lastInPut);
+            GetLastInputInfo(ref lastInput);
 
             // Both values are 32-bit millisecond ticks, and unsigned subtraction stays right
             // across the 49.7-day wrap. For example, tick 5 minus last input 0xFFFFFFFB gives 10.
-            return ((uint)Environment.TickCount - lastInPut.dwTime);
+            return ((uint)Environment.TickCount - lastInput.dwTime);
         }
 
         /// <summary>
@@ -59,11 +59,11 @@ namespace PowerSave
         /// <returns>The last input event tick count</returns>
         public static long GetLastInputTime()
         {
-            LASTINPUTINFO lastInPut = new LASTINPUTINFO();
-            lastInPut.cbSize = (uint)Marshal.SizeOf(lastInPut);
-            GetLastInputInfo(ref lastInPut);
+            LASTINPUTINFO lastInput = new LASTINPUTINFO();
+            lastInput.cbSize = (uint)Marshal.SizeOf(lastInput);
+            GetLastInputInfo(ref lastInput);
 
-            return lastInPut.dwTime;
+            return lastInput.dwTime;
         }
     }
 }
