@@ -199,18 +199,8 @@ namespace PowerSave
         private void txtConfigWarningMsgDelay_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
             char c = e.KeyChar;
-            // The separators and sign read from the culture are not used; only digits and
-            // backspace pass.
-            System.Globalization.NumberFormatInfo numberFormatInfo = System.Globalization.CultureInfo.CurrentCulture.NumberFormat;
-
-            string decimalSeparator = numberFormatInfo.NumberDecimalSeparator;
-            string groupSeparator = numberFormatInfo.NumberGroupSeparator;
-            string negativeSign = numberFormatInfo.NegativeSign;
-
-            string keyInput = e.KeyChar.ToString();
-
-            // Character 8 is backspace, kept so the user can delete digits.
-            if (Char.IsDigit(c) || c == 8)
+            // Only digits and backspace pass; backspace is kept so the user can delete digits.
+            if (Char.IsDigit(c) || c == (char)Keys.Back)
             {
                 ////do nothing
             }

@@ -14,7 +14,7 @@ namespace PowerSave
         private string sScheduleName = string.Empty;
 
         // edit mode
-        private bool bEditMode = new bool();
+        private bool bEditMode = false;
 
         // static arrays for months and weekdays
         private string[] months = new[]

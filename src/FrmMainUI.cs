@@ -453,8 +453,7 @@ namespace PowerSave
 
             if (m_bDisplayCountDown)
             {
-                TimeSpan objSecDeconst = TimeSpan.FromSeconds(1);
-                m_dtCountDown = m_dtCountDown.Subtract(objSecDeconst);
+                m_dtCountDown = m_dtCountDown.Subtract(TimeSpan.FromSeconds(1));
                
                 // Up to 24 total hours only hours, minutes and seconds are shown. For example, 1
                 // day 2 h 5 min 7 s gives Days == 1 and the singular "day" text.
@@ -869,8 +868,7 @@ namespace PowerSave
         /// </summary>
         private void chkBoxSettingsWarningMsg_CheckedChanged(object sender, EventArgs e)
         {
-            bool bIsChecked = false;
-            bIsChecked = chkBoxSettingsWarningMsg.Checked;
+            bool bIsChecked = chkBoxSettingsWarningMsg.Checked;
             Controller.Instance.Settings.IsWarningMessageEnabled = bIsChecked;
             this.btnSettingsSetMsg.Enabled = bIsChecked;
             btnSave.Enabled = true;
@@ -894,7 +892,7 @@ namespace PowerSave
             {
                 // Registers the executable path under the Run key so Windows starts it at logon
                 // for this user.
-                m_objRegistry.SetValue(Controller.Instance.AppName, Application.ExecutablePath.ToString());
+                m_objRegistry.SetValue(Controller.Instance.AppName, Application.ExecutablePath);
             }
             else
             {

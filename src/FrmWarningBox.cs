@@ -70,15 +70,13 @@ namespace PowerSave
         private void Instance_TimeTick(System.Timers.ElapsedEventArgs e)
         {
 
-            ControlInvokeSupport.SafeControlInvokeHandler<FrmWarningBox> timeUpdateHandler = null;
-
             // Counts down once per tick; with a delay of 5 the label shows 5 down to 0, then the
             // dialog closes on the tick showing 0.
             if (m_iWarningMessageDelay >= 0)
             {
                 ControlInvokeSupport.SafeControlInvoke<FrmWarningBox>(
                      this, 
-                    timeUpdateHandler = (FrmWarningBox) => 
+                    (FrmWarningBox) => 
                         {
                             lblWarningBoxTime.Text = "Time remaining: " + m_iWarningMessageDelay.ToString() + " seconds";
                         }
