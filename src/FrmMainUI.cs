@@ -168,7 +168,7 @@ namespace PowerSave
         /// </summary>
         private void LoadUserInterface()
         {
-            ControlInvokeSupport.SafeControlInvoke<FrmMainUI>(this, (FrmMainUI) => 
+            ControlInvokeSupport.SafeControlInvoke<FrmMainUI>(this, (frmMain) => 
             {
                 LoadScheduleUI();
                 LoadTimerUI();
@@ -408,7 +408,7 @@ namespace PowerSave
             else
             {
                 m_bDisplayCountDown = false;
-                ControlInvokeSupport.SafeControlInvoke<FrmMainUI>(this, (FrmMainUI) =>
+                ControlInvokeSupport.SafeControlInvoke<FrmMainUI>(this, (frmMain) =>
                 {
                     if (Controller.Instance.Settings.Timer.Option == 1)
                     {
@@ -480,7 +480,7 @@ namespace PowerSave
         {
             if (this != null && !this.Disposing)
             {
-                ControlInvokeSupport.SafeControlInvoke<FrmMainUI>(this, (FrmMainUI) =>
+                ControlInvokeSupport.SafeControlInvoke<FrmMainUI>(this, (frmMain) =>
                 {
                     lblToolStripCurrentTime.Text = "Today: " + e.SignalTime.ToLongDateString() + " " + e.SignalTime.ToLongTimeString();
                     if (m_bDisplayCountDown)

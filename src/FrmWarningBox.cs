@@ -45,8 +45,8 @@ namespace PowerSave
         /// </summary>
         private void FormFlicker()
         {
-            ControlInvokeSupport.SafeControlInvokeHandler<FrmWarningBox> redHandler = (FrmWarningBox) => { this.BackColor = Color.Red; };
-            ControlInvokeSupport.SafeControlInvokeHandler<FrmWarningBox> controlHandler = (FrmWarningBox) => { this.BackColor = SystemColors.Control; };
+            ControlInvokeSupport.SafeControlInvokeHandler<FrmWarningBox> redHandler = (frmWarning) => { this.BackColor = Color.Red; };
+            ControlInvokeSupport.SafeControlInvokeHandler<FrmWarningBox> controlHandler = (frmWarning) => { this.BackColor = SystemColors.Control; };
             ControlInvokeSupport.SafeControlInvoke<FrmWarningBox>(this, redHandler);
             Thread.Sleep(60);
             ControlInvokeSupport.SafeControlInvoke<FrmWarningBox>(this, controlHandler);
@@ -76,7 +76,7 @@ namespace PowerSave
             {
                 ControlInvokeSupport.SafeControlInvoke<FrmWarningBox>(
                      this, 
-                    (FrmWarningBox) => 
+                    (frmWarning) => 
                         {
                             lblWarningBoxTime.Text = "Time remaining: " + m_iWarningMessageDelay.ToString() + " seconds";
                         }
@@ -92,7 +92,7 @@ namespace PowerSave
             // action proceeds.
             if (m_iWarningMessageDelay <= 0)
             {
-                ControlInvokeSupport.SafeControlInvoke<FrmWarningBox>(this, (FrmWarningBox) => { CloseDialog(true); });
+                ControlInvokeSupport.SafeControlInvoke<FrmWarningBox>(this, (frmWarning) => { CloseDialog(true); });
             }
             // Decremented after the close check, so a later tick before the dialog closes sees a
             // negative value and does not update.
